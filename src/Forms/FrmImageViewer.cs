@@ -42,8 +42,8 @@ namespace Giv.Forms
                     saveFrameToolStripMenuItem.Image = null;
                 }
 
-                // Close inside the constructor cannot stop the form from being shown afterwards;
-                // the fullscreen setup and centring below still run.
+                // Close inside the constructor disposes the form, so the setup below is skipped
+                // and the caller must not show it.
                 if (File.Exists(filePath))
                 {
                     switch (Path.GetExtension(filePath)?.ToLower())
@@ -54,13 +54,14 @@ namespace Giv.Forms
                         default:
                             MessageBoxEx.Show("Unsupported format detected !", "Giv", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             Close();
-                            break;
+                            return;
                     }
                 }
                 else
                 {
                     MessageBoxEx.Show("File does not exist !", "Giv", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     Close();
+                    return;
                 }
 
                 if (Settings.Default.FullScreenMode)
@@ -309,8 +310,8 @@ namespace Giv.Forms
                     // Files are named after the current GIF, with the frame index added, for
                     // example "a.gif_0.png" or "a.gif_1.png". Files that already exist with those
                     // names are overwritten.
-                    frames[i].Save(dialog.SelectedPath + @"\" + Path.GetFileName(_images[_currentFile]) +
-                                   "_" + i + ".png", ImageFormat.Png);
+                    frames[i].Save(Path.Combine(dialog.SelectedPath, Path.GetFileName(_images[_currentFile]) +
+                                   "_" + i + ".png"), ImageFormat.Png);
                 }
                 MessageBoxEx.Show("All frames have been saved !", "Giv", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
