@@ -37,6 +37,7 @@ namespace DevComponents.DotNetBar
                 layout.Controls.Add(buttonRow);
                 layout.SetColumnSpan(buttonRow, 2);
                 box.Controls.Add(layout);
+                box.Shown += (sender, e) => ((Control)box.AcceptButton).Focus();
                 return box.ShowDialog();
             }
         }
