@@ -20,6 +20,7 @@ namespace DevComponents.DotNetBar.Metro
                 SymbolSize = 10F,
                 Size = new Size(22, 22),
                 TabStop = false,
+                FocusCuesEnabled = false,
                 Visible = false
             };
             _settingsButton.Click += (sender, e) => SettingsButtonClick?.Invoke(this, e);
@@ -41,8 +42,8 @@ namespace DevComponents.DotNetBar.Metro
 
         protected override void OnLayout(LayoutEventArgs levent)
         {
-            _settingsButton.Location = new Point(ClientSize.Width - _settingsButton.Width - _settingsButton.Margin.Right, 2);
             base.OnLayout(levent);
+            _settingsButton.Location = new Point(ClientSize.Width - _settingsButton.Width - _settingsButton.Margin.Right, 2);
         }
 
         internal void ApplyTheme()
