@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -14,8 +13,8 @@ using Xunit;
 namespace Giv.Tests
 {
     /// <summary>
-    /// Each test starts from the default settings, as on a first start, with the update check off
-    /// unless it asks for it, and with the test GIFs copied into a folder of its own.
+    /// Each test starts from the default settings, with the update check off unless it asks for
+    /// it, and with the test GIFs copied into a folder of its own.
     /// </summary>
     public abstract class GuiTest : IDisposable
     {
@@ -23,8 +22,7 @@ namespace Giv.Tests
 
         protected GuiTest()
         {
-            File.Delete(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath);
-            Settings.Default.Reload();
+            Settings.Default.Reset();
             Settings.Default.AutoUpdate = false;
             Settings.Default.Save();
             Directory.CreateDirectory(Folder);

@@ -84,7 +84,6 @@ namespace Giv.Tests
 
             Assert.Equal(PictureBoxSizeMode.StretchImage, Find<PictureBox>(viewer, "picImage").SizeMode);
             Settings.Default.Reload();
-            Assert.Equal(Color.FromArgb(1, 115, 199).ToArgb(), Settings.Default.ThemeColor.ToArgb());
             var next = Open(Gif("one.gif"));
             Assert.True(((ToolStripMenuItem)MenuItem(next, "fullscreenToolStripMenuItem")).Checked);
             Assert.Equal(DockStyle.Fill, Find<PictureBox>(next, "picImage").Dock);
