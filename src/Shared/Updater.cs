@@ -17,7 +17,7 @@ namespace Giv.Shared
                     // The response is expected as "version|downloadUrl". A reply without a '|'
                     // leaves arr with one element, and reading arr[1] then throws into the catch
                     // below.
-                    var arr = wc.DownloadString("http://lorvelix.com/Software/Giv/version.txt").Split('|');
+                    var arr = wc.DownloadString("https://lorvelix.com/Software/Giv/version.txt").Split('|');
                 
                     // Any difference counts as newer, including a remote version that is older
                     // than the running one.

@@ -2,8 +2,10 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -17,7 +19,8 @@ namespace Giv.Tests
 {
     /// <summary>
     /// The update host is played by a server on 127.0.0.1 that answers one request, reached
-    /// through the proxy setting as the program would be pointed at it.
+    /// through the proxy setting as the program would be pointed at it. It speaks TLS with a
+    /// certificate for the host of its own, which the tests trust.
     /// </summary>
     public class UpdaterTests : GuiTest
     {
@@ -25,6 +28,9 @@ namespace Giv.Tests
             .GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion;
 
         private readonly IWebProxy _proxy = WebRequest.DefaultWebProxy;
+        private readonly RemoteCertificateValidationCallback _validation = ServicePointManager.ServerCertificateValidationCallback;
+        private readonly X509Certificate2 _certificate =
+            new X509Certificate2(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "update.pfx"));
         private readonly TcpListener _server = new TcpListener(IPAddress.Loopback, 0);
         private string _request;
 
@@ -43,7 +49,7 @@ namespace Giv.Tests
 
                 Assert.Equal(new[] { "No new updates are available at this time !" }, answers.Shown);
             }
-            Assert.StartsWith("GET http://lorvelix.com/Software/Giv/version.txt ", _request);
+            Assert.StartsWith("CONNECT lorvelix.com:443 ", _request);
         }
 
         [Fact]
@@ -93,16 +99,21 @@ namespace Giv.Tests
         {
             _server.Start();
             WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + ((IPEndPoint)_server.LocalEndpoint).Port);
+            ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors) =>
+                certificate.GetCertHashString() == _certificate.GetCertHashString();
             Task.Run(() =>
             {
                 using (var client = _server.AcceptTcpClient())
-                using (var stream = client.GetStream())
+                using (var tunnel = client.GetStream())
+                using (var stream = new SslStream(tunnel))
                 {
-                    var reader = new StreamReader(stream, Encoding.ASCII);
-                    _request = reader.ReadLine();
-                    while (!string.IsNullOrEmpty(reader.ReadLine()))
-                    {
-                    }
+                    // A plain request gets no handshake; the timeout ends the wait for one.
+                    client.ReceiveTimeout = 5000;
+                    _request = ReadRequest(tunnel);
+                    var established = Encoding.ASCII.GetBytes("HTTP/1.1 200 Connection established\r\n\r\n");
+                    tunnel.Write(established, 0, established.Length);
+                    stream.AuthenticateAsServer(_certificate);
+                    ReadRequest(stream);
                     var response = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: " + reply.Length +
                                                            "\r\nConnection: close\r\n\r\n" + reply);
                     stream.Write(response, 0, response.Length);
@@ -110,9 +121,24 @@ namespace Giv.Tests
             });
         }
 
+        /// <summary>
+        /// Reads a request's head and returns its first line. The client sends nothing more until
+        /// it is answered, so the reader takes nothing that follows.
+        /// </summary>
+        private static string ReadRequest(Stream stream)
+        {
+            var reader = new StreamReader(stream, Encoding.ASCII);
+            var request = reader.ReadLine();
+            while (!string.IsNullOrEmpty(reader.ReadLine()))
+            {
+            }
+            return request;
+        }
+
         public override void Dispose()
         {
             WebRequest.DefaultWebProxy = _proxy;
+            ServicePointManager.ServerCertificateValidationCallback = _validation;
             _server.Stop();
             base.Dispose();
         }
