@@ -270,7 +270,25 @@ namespace Giv.Forms
             try
             {
                 // This saves whichever frame is active in the shared image at this moment.
-                picImage.Image.Save(dialog.FileName, format);
+                if (format.Equals(ImageFormat.Icon))
+                {
+                    // There is no icon encoder, so the frame is written as PNG data behind the
+                    // header of a one-image icon, where a side of 256 or more is written as 0.
+                    using (var png = new MemoryStream())
+                    using (var writer = new BinaryWriter(File.Create(dialog.FileName)))
+                    {
+                        picImage.Image.Save(png, ImageFormat.Png);
+                        writer.Write(new byte[] { 0, 0, 1, 0, 1, 0, (byte)Math.Min(picImage.Image.Width, 256),
+                            (byte)Math.Min(picImage.Image.Height, 256), 0, 0, 1, 0, 32, 0 });
+                        writer.Write((int)png.Length);
+                        writer.Write(22);
+                        png.WriteTo(writer.BaseStream);
+                    }
+                }
+                else
+                {
+                    picImage.Image.Save(dialog.FileName, format);
+                }
                 MessageBoxEx.Show("Frame has been saved !", "Giv", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception ex)

@@ -98,6 +98,7 @@ namespace Giv.Tests
         [InlineData(1, "frame.jpg", new byte[] { 0xFF, 0xD8 })]
         [InlineData(2, "frame.png", new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' })]
         [InlineData(3, "frame.bmp", new byte[] { (byte)'B', (byte)'M' })]
+        [InlineData(4, "frame.ico", new byte[] { 0, 0, 1, 0, 1, 0, 24, 16 })]
         public void SavesTheFrameOnScreenInTheChosenFormat(int fileType, string name, byte[] signature)
         {
             var viewer = Open(Gif("one.gif"));
