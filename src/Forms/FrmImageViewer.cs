@@ -113,6 +113,7 @@ namespace Giv.Forms
                 }
 
                 _images.Clear();
+                filePath = Path.GetFullPath(filePath);
                 var path = Path.GetDirectoryName(filePath);
                 if (path == null) return;
                 // The folder is rescanned on every load, so the list picks up files added or
@@ -120,11 +121,10 @@ namespace Giv.Forms
                 var files = from file in Directory.GetFiles(path, "*.gif")
                     select Path.GetFullPath(file);
                 _images.AddRange(files);
-                // The list is compared with filePath as given. If filePath is relative, nothing
-                // matches and _currentFile keeps its old index.
+                // The list is compared with the full filePath, ignoring case as Windows paths do.
                 for (var i = 0; i < _images.Count; i++)
                 {
-                    if (_images[i] != filePath) continue;
+                    if (!string.Equals(_images[i], filePath, StringComparison.OrdinalIgnoreCase)) continue;
                     _currentFile = i;
                     break;
                 }
