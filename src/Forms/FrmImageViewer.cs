@@ -99,7 +99,9 @@ namespace Giv.Forms
                 // The bytes are copied into memory first so the GIF file is not held open while it
                 // is shown. The stream must stay alive because the image keeps reading frames from
                 // it.
+                var previousImage = picImage.Image;
                 picImage.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(filePath)));
+                previousImage?.Dispose();
                 CenterControl(picImage);
                 picImage.Visible = true;
 
@@ -330,6 +332,7 @@ namespace Giv.Forms
                     // names are overwritten.
                     frames[i].Save(Path.Combine(dialog.SelectedPath, Path.GetFileName(_images[_currentFile]) +
                                    "_" + i + ".png"), ImageFormat.Png);
+                    frames[i].Dispose();
                 }
                 MessageBoxEx.Show("All frames have been saved !", "Giv", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
