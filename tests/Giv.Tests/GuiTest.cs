@@ -27,7 +27,7 @@ namespace Giv.Tests
             Settings.Default.Save();
             Directory.CreateDirectory(Folder);
             var data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data");
-            foreach (var gif in Directory.GetFiles(data))
+            foreach (var gif in Directory.GetFiles(data, "*.gif"))
             {
                 File.Copy(gif, Gif(Path.GetFileName(gif)));
             }
