@@ -27,8 +27,7 @@ namespace Giv.Forms
 
             try
             {
-                var mcp = new MetroColorGeneratorParameters(Color.White, Settings.Default.ThemeColor);
-                stmForm.MetroColorParameters = mcp;
+                stmForm.MetroColorParameters = new MetroColorGeneratorParameters(Color.White, Settings.Default.ThemeColor);
 
                 if (Settings.Default.RememberSize)
                 {

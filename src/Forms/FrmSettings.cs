@@ -158,8 +158,7 @@ namespace Giv.Forms
                 // The Metro theme is generated from a white canvas and the chosen base colour.
                 // Assigning new parameters to the shared StyleManager restyles every form it
                 // manages.
-                var metroColorParameters = new MetroColorGeneratorParameters(Color.White, cpbTheme.SelectedColor);
-                _stmForm.MetroColorParameters = metroColorParameters;
+                _stmForm.MetroColorParameters = new MetroColorGeneratorParameters(Color.White, cpbTheme.SelectedColor);
             }
             catch (Exception ex)
             {
@@ -182,8 +181,7 @@ namespace Giv.Forms
                 Settings.Default.Save();
                 // The theme is rebuilt from the reset colour here because the picker's handler
                 // will not run if the colour did not change.
-                var metroColorParameters = new MetroColorGeneratorParameters(Color.White, Settings.Default.ThemeColor);
-                _stmForm.MetroColorParameters = metroColorParameters;
+                _stmForm.MetroColorParameters = new MetroColorGeneratorParameters(Color.White, Settings.Default.ThemeColor);
                 // The menu images are restored here directly because the images switch handler
                 // does not run if it was already on before the reset.
                 _tsmiFullScreen.Image = Resources.fullscreen;
