@@ -19,7 +19,7 @@ namespace Giv.Forms
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmImageViewer));
             this.stmForm = new DevComponents.DotNetBar.StyleManager(this.components);
             this.pnlButtons = new System.Windows.Forms.Panel();
-            this.btnPace = new DevComponents.DotNetBar.ButtonX();
+            this.btnPlayPause = new DevComponents.DotNetBar.ButtonX();
             this.btnRight = new DevComponents.DotNetBar.ButtonX();
             this.btnLeft = new DevComponents.DotNetBar.ButtonX();
             this.pnlImage = new System.Windows.Forms.Panel();
@@ -44,7 +44,7 @@ namespace Giv.Forms
             // 
             this.pnlButtons.AutoSize = true;
             this.pnlButtons.BackColor = System.Drawing.Color.Transparent;
-            this.pnlButtons.Controls.Add(this.btnPace);
+            this.pnlButtons.Controls.Add(this.btnPlayPause);
             this.pnlButtons.Controls.Add(this.btnRight);
             this.pnlButtons.Controls.Add(this.btnLeft);
             this.pnlButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -54,20 +54,20 @@ namespace Giv.Forms
             this.pnlButtons.Size = new System.Drawing.Size(388, 66);
             this.pnlButtons.TabIndex = 1;
             // 
-            // btnPace
+            // btnPlayPause
             // 
-            this.btnPace.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.btnPace.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.btnPace.FocusCuesEnabled = false;
-            this.btnPace.Location = new System.Drawing.Point(164, 3);
-            this.btnPace.Name = "btnPace";
-            this.btnPace.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(2);
-            this.btnPace.Size = new System.Drawing.Size(60, 60);
-            this.btnPace.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.btnPace.Symbol = "\uF04D";
-            this.btnPace.SymbolSize = 25F;
-            this.btnPace.TabIndex = 1;
-            this.btnPace.Click += new System.EventHandler(this.btnPace_Click);
+            this.btnPlayPause.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnPlayPause.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.btnPlayPause.FocusCuesEnabled = false;
+            this.btnPlayPause.Location = new System.Drawing.Point(164, 3);
+            this.btnPlayPause.Name = "btnPlayPause";
+            this.btnPlayPause.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(2);
+            this.btnPlayPause.Size = new System.Drawing.Size(60, 60);
+            this.btnPlayPause.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.btnPlayPause.Symbol = "\uF04D";
+            this.btnPlayPause.SymbolSize = 25F;
+            this.btnPlayPause.TabIndex = 1;
+            this.btnPlayPause.Click += new System.EventHandler(this.btnPlayPause_Click);
             // 
             // btnRight
             // 
@@ -169,7 +169,7 @@ namespace Giv.Forms
             // 
             // FrmImageViewer
             // 
-            this.AcceptButton = this.btnPace;
+            this.AcceptButton = this.btnPlayPause;
             this.AllowDrop = true;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -206,7 +206,7 @@ namespace Giv.Forms
         private DevComponents.DotNetBar.StyleManager stmForm;
         private System.Windows.Forms.ContextMenuStrip cmsOptions;
         private System.Windows.Forms.ToolStripMenuItem fullscreenToolStripMenuItem;
-        private DevComponents.DotNetBar.ButtonX btnPace;
+        private DevComponents.DotNetBar.ButtonX btnPlayPause;
         private System.Windows.Forms.ToolStripSeparator splitToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem saveFrameToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem saveAllFramesToolStripMenuItem;

@@ -69,7 +69,7 @@ namespace Giv.Forms
                     picImage.Dock = DockStyle.Fill;
                     fullscreenToolStripMenuItem.Checked = true;
                     CenterControl(btnLeft, -126);
-                    CenterControl(btnPace, 0);
+                    CenterControl(btnPlayPause, 0);
                     CenterControl(btnRight, 126);
                     CenterControl(picImage, 0);
                 }
@@ -236,12 +236,12 @@ namespace Giv.Forms
             }
         }
         
-        private void btnPace_Click(object sender, EventArgs e)
+        private void btnPlayPause_Click(object sender, EventArgs e)
         {
             // A disabled PictureBox stops animating the GIF, so toggling Enabled acts as pause and
             // play. The symbol shows the action the next click will take.
             picImage.Enabled = !picImage.Enabled;
-            btnPace.Symbol = picImage.Enabled ? "\uF04D" : "\uF04B";
+            btnPlayPause.Symbol = picImage.Enabled ? "\uF04D" : "\uF04B";
         }
 
         private void saveFrameToolStripMenuItem_Click(object sender, EventArgs e)

@@ -53,7 +53,7 @@ namespace Giv.Tests
             Assert.Equal("255, 128, 0", picker.Text);
             Settings.Default.Reload();
             Assert.Equal(Color.FromArgb(255, 128, 0).ToArgb(), Settings.Default.ThemeColor.ToArgb());
-            Assert.Equal(Color.FromArgb(255, 128, 0).ToArgb(), Face(Find<ButtonX>(_viewer, "btnPace")));
+            Assert.Equal(Color.FromArgb(255, 128, 0).ToArgb(), Face(Find<ButtonX>(_viewer, "btnPlayPause")));
             Assert.Equal(Color.FromArgb(255, 128, 0).ToArgb(), Face(Find<ButtonX>(_settings, "btnResetGeneral")));
         }
 
@@ -103,7 +103,7 @@ namespace Giv.Tests
             Assert.True(Switch("swbAutoUpdate").Value);
             Assert.False(Switch("swbFullScreen").Value);
             Assert.All(MenuImages(_viewer), Assert.NotNull);
-            Assert.Equal(Color.FromArgb(1, 115, 199).ToArgb(), Face(Find<ButtonX>(_viewer, "btnPace")));
+            Assert.Equal(Color.FromArgb(1, 115, 199).ToArgb(), Face(Find<ButtonX>(_viewer, "btnPlayPause")));
         }
 
         [Fact]

@@ -64,16 +64,16 @@ namespace Giv.Tests
         public void PausesAndPlays()
         {
             var viewer = Open(Gif("one.gif"));
-            var pace = Find<ButtonX>(viewer, "btnPace");
+            var playPause = Find<ButtonX>(viewer, "btnPlayPause");
             var picture = Find<PictureBox>(viewer, "picImage");
 
-            pace.PerformClick();
+            playPause.PerformClick();
             Assert.False(picture.Enabled);
-            Assert.Equal("\uF04B", pace.Symbol);
+            Assert.Equal("\uF04B", playPause.Symbol);
 
-            pace.PerformClick();
+            playPause.PerformClick();
             Assert.True(picture.Enabled);
-            Assert.Equal("\uF04D", pace.Symbol);
+            Assert.Equal("\uF04D", playPause.Symbol);
         }
 
         [Fact]
